@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Newtonsoft.Json.Serialization;
 /// <summary>
 /// Root of the JSON file. Each JsonProperty string is a key in the file, so changing one stops
 /// existing files from loading that section. A section or list missing from the file stays null
